@@ -1,0 +1,6 @@
+namespace VELVELIN.SharePoint.Utilities.FeatureUpgradeKit.Entities
+{
+    public class FeatureDetails
+    {
+    }
+}
