@@ -14,7 +14,6 @@ namespace VELVELIN.SharePoint.Utilities.FeatureUpgradeKit.Core.Tests
             var error = new InvalidOperationException();
             var results = new FeatureUpgradeResults
             {
-                HasErrors = true,
                 Results = new Dictionary<string, FeatureUpgradeResultDetail>
                 {
                     ["Feature"] = new FeatureUpgradeResultDetail { FeatureDetails = new FeatureDetails(), Exceptions = new[] { error } }
